@@ -28,5 +28,16 @@ namespace TelerikWinFormsApp5.Tests
             // Row header 45 and two columns 50 wide; header and twenty rows 20 high.
             Assert.Equal(new Size(45 + 50 + 50, 20 + 20 * 20), grid.Size);
         }
+
+        [Fact]
+        public void SelectsCellsNotRows()
+        {
+            var grid = ShowTimeTable();
+            grid.CurrentCell = grid[0, 2];
+            grid[1, 5].Selected = true;
+            Assert.Equal(2, grid.SelectedCells.Count);
+            Assert.True(grid[0, 2].Selected && grid[1, 5].Selected);
+            Assert.Empty(grid.SelectedRows);
+        }
     }
 }

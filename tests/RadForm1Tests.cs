@@ -39,5 +39,16 @@ namespace TelerikWinFormsApp5.Tests
             Assert.True(grid[0, 2].Selected && grid[1, 5].Selected);
             Assert.Empty(grid.SelectedRows);
         }
+
+        [Fact]
+        public void LetsNothingChangeTheTable()
+        {
+            var grid = ShowTimeTable();
+            grid.CurrentCell = grid[1, 1];
+            Assert.False(grid.BeginEdit(false));
+            Assert.Equal(-1, grid.NewRowIndex);
+            grid.SelectAll();
+            Assert.Throws<System.InvalidOperationException>(() => grid.GetClipboardContent());
+        }
     }
 }
